@@ -7,14 +7,14 @@ namespace XmlSchema
     public class XmlSchemaValidator
     {
         /// <summary>
-        /// Static state shared by all calls and threads, never reset by Validate, so flags and
-        /// message from an earlier run persist.
+        /// Static state shared by all calls and threads; Validate resets it when it starts.
         /// </summary>
         public static string errorDesc = "";
         public static bool error = false;
         public static bool warning = false;
         public static void Validate(string schema, string schemaName, string XmlaValidar)
         {
+            errorDesc = ""; error = false; warning = false;
             XmlReaderSettings Configuracion = new XmlReaderSettings();
 
             // Establecemos el doc XSD que usaremos como validación
@@ -22,6 +22,7 @@ namespace XmlSchema
 
             // Establecemos el tipo de validación 
             Configuracion.ValidationType = ValidationType.Schema;
+            Configuracion.ValidationFlags |= XmlSchemaValidationFlags.ReportValidationWarnings;
             // Because a handler is attached, schema errors and warnings arrive here instead of
             // being thrown as XmlSchemaValidationException, so Validate returns normally and
             // callers must read error and warning.
