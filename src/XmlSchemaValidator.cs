@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Xml;
 using System.Xml.Schema;
@@ -7,10 +8,13 @@ namespace XmlSchema
     public class XmlSchemaValidator
     {
         /// <summary>
-        /// Static state shared by all calls and threads; Validate resets it when it starts.
+        /// Each thread keeps its own results; Validate resets them when it starts.
         /// </summary>
+        [ThreadStatic]
         public static string errorDesc = "";
+        [ThreadStatic]
         public static bool error = false;
+        [ThreadStatic]
         public static bool warning = false;
         public static void Validate(string schema, string schemaName, string XmlaValidar)
         {
